@@ -1,0 +1,43 @@
+namespace DataObject.Rpt.BatchRpt.BatchXSCK
+{
+	/// <summary>
+	/// One row of the sales outbound by batch summary; unlike the detail row it has no price,
+	/// discount or tax rate, only totals for Quan, Cash and TaxCash.
+	/// </summary>
+	public class RptBatchXSCKSum_Main
+	{
+		public string RowColor {get;set;}
+		public string GoodsName {get;set;}
+		public string BillDate {get;set;}
+		public string MakeMan {get;set;}
+		public string ChargeMan {get;set;}
+		public string Remark {get;set;}
+		public string CustomerName {get;set;}
+		public string EmployeeName {get;set;}
+		public string WarehouseName {get;set;}
+		public string GoodsKindName {get;set;}
+		public string GoodsCode {get;set;}
+		public string SpecificName {get;set;}
+		public string Model {get;set;}
+		public string SelfDefine1 {get;set;}
+		public string SelfDefine2 {get;set;}
+		public string SelfDefine3 {get;set;}
+		public string UnitId {get;set;}
+		public string DepartmentName {get;set;}
+		public string BatchCode {get;set;}
+		public string UserDefine1 {get;set;}
+		public string UserDefine2 {get;set;}
+		/// <summary>
+		/// Decimal totals, so summed money keeps exact cents.
+		/// </summary>
+		public decimal Quan {get;set;}
+		public decimal Cash {get;set;}
+		public decimal TaxCash {get;set;}
+		public string GoodsId {get;set;}
+		public string CustomerId {get;set;}
+		public string EmployeeId {get;set;}
+		public string WarehouseId {get;set;}
+		public string GoodsKindId {get;set;}
+		public string DepartmentId {get;set;}
+	}
+}

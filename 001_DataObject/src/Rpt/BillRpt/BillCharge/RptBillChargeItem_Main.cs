@@ -1,0 +1,28 @@
+namespace DataObject.Rpt.BillRpt.BillCharge
+{
+	/// <summary>
+	/// One bill charge line; it has only text members, with no amounts.
+	/// </summary>
+	public class RptBillChargeItem_Main
+	{
+		public string RowColor {get;set;}
+		public string BillDate {get;set;}
+		public string Code {get;set;}
+		public string SupplierName {get;set;}
+		public string CustomerName {get;set;}
+		public string OldBillCode {get;set;}
+		public string DepartmentName {get;set;}
+		public string MakeMan {get;set;}
+		public string ChargeMan {get;set;}
+		public string EmployeeName {get;set;}
+		public string Remark {get;set;}
+		/// <summary>
+		/// AccPeriod is held as text.
+		/// </summary>
+		public string AccPeriod {get;set;}
+		public string SupplierId {get;set;}
+		public string CustomerId {get;set;}
+		public string DepartmentId {get;set;}
+		public string EmployeeId {get;set;}
+	}
+}

@@ -1,0 +1,240 @@
+using System.Data.SqlTypes;
+
+namespace DataObject.Rpt.OrderRpt.KindCGRK
+{
+	/// <summary>
+	/// Detail row for the goods-category purchase-receipt summary. Its properties have the same
+	/// names and types as RptGoodsKindCGRKSum_Main and RptGoodsCGRKSum_Main.
+	/// </summary>
+	public class RptGoodsKindCGRKSum_Detail
+	{
+		public string RowColor
+		{
+			get;
+			set;
+		}
+
+		public string GoodsName
+		{
+			get;
+			set;
+		}
+
+		public string Code
+		{
+			get;
+			set;
+		}
+
+		public string BillDate
+		{
+			get;
+			set;
+		}
+
+		public string SupplierName
+		{
+			get;
+			set;
+		}
+
+		public string EmployeeName
+		{
+			get;
+			set;
+		}
+
+		public string WarehouseName
+		{
+			get;
+			set;
+		}
+
+		public string GoodsKindName
+		{
+			get;
+			set;
+		}
+
+		public string GoodsCode
+		{
+			get;
+			set;
+		}
+
+		public string SpecificName
+		{
+			get;
+			set;
+		}
+
+		public string Model
+		{
+			get;
+			set;
+		}
+
+		public bool SupplierFlag
+		{
+			get;
+			set;
+		}
+
+		/// <summary>
+		/// Not derived from SupplierFlag, so each flag must be set on its own. Only this one can
+		/// hold SQL Null.
+		/// </summary>
+		public SqlBoolean SupplierFlagSqlBoolean
+		{
+			get;
+			set;
+		}
+
+		public string PyCode
+		{
+			get;
+			set;
+		}
+
+		public string SelfDefine1
+		{
+			get;
+			set;
+		}
+
+		public string SelfDefine2
+		{
+			get;
+			set;
+		}
+
+		public string SelfDefine3
+		{
+			get;
+			set;
+		}
+
+		public string CostAccKindId
+		{
+			get;
+			set;
+		}
+
+		public string UnitDetailId
+		{
+			get;
+			set;
+		}
+
+		public string UnitId
+		{
+			get;
+			set;
+		}
+
+		public decimal MaxPurchasePrice
+		{
+			get;
+			set;
+		}
+
+		public decimal MinSalePrice
+		{
+			get;
+			set;
+		}
+
+		public decimal Quan
+		{
+			get;
+			set;
+		}
+
+		public decimal Cash
+		{
+			get;
+			set;
+		}
+
+		public decimal TaxCash
+		{
+			get;
+			set;
+		}
+
+		public string DepartmentName
+		{
+			get;
+			set;
+		}
+
+		public string MakeMan
+		{
+			get;
+			set;
+		}
+
+		public string ChargeMan
+		{
+			get;
+			set;
+		}
+
+		public string Remark
+		{
+			get;
+			set;
+		}
+
+		public string UserDefine1
+		{
+			get;
+			set;
+		}
+
+		public string UserDefine2
+		{
+			get;
+			set;
+		}
+
+		public string GoodsId
+		{
+			get;
+			set;
+		}
+
+		public string SupplierId
+		{
+			get;
+			set;
+		}
+
+		public string EmployeeId
+		{
+			get;
+			set;
+		}
+
+		public string WarehouseId
+		{
+			get;
+			set;
+		}
+
+		public string DepartmentId
+		{
+			get;
+			set;
+		}
+
+		/// <summary>
+		/// There is no matching caption for GoodsKindId in RptGoodsKindCGRKSum_Detail_ColumnName.
+		/// </summary>
+		public string GoodsKindId
+		{
+			get;
+			set;
+		}
+	}
+}

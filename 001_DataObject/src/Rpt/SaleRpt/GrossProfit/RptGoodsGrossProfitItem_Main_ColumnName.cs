@@ -1,0 +1,58 @@
+using System.Data.SqlClient;
+
+namespace DataObject.Rpt.SaleRpt.GrossProfit
+{
+    /// <summary>
+    /// Caption text for RptGoodsGrossProfitItem_Main, matched by property name. GoodsKindId,
+    /// RowColor and the SqlBoolean flag have no caption. Numeric columns are strings because they
+    /// hold header text only.
+    /// </summary>
+    public class RptGoodsGrossProfitItem_Main_ColumnName
+    {
+        public string BillDate{get;set;}
+        public string Code{get;set;}
+        public string CustomerName{get;set;}
+        public string EmployeeName{get;set;}
+        public string WarehouseName{get;set;}
+        public string GoodsName{get;set;}
+        public string GoodsKindName{get;set;}
+        public string GoodsCode{get;set;}
+        public string SpecificName{get;set;}
+        public string Model{get;set;}
+        public string CustomerFlag{get;set;}
+        public string PyCode{get;set;}
+        public string SelfDefine1{get;set;}
+        public string SelfDefine2{get;set;}
+        public string SelfDefine3{get;set;}
+        public string CostAccKindId{get;set;}
+        public string UnitDetailId{get;set;}
+        public string UnitId{get;set;}
+        public string MaxPurchasePrice{get;set;}
+        public string MinSalePrice{get;set;}
+        public string Quan{get;set;}
+        public string Price{get;set;}
+        /// <summary>
+        /// Caption for AvgPrice, which has no counterpart in the sales line captions.
+        /// </summary>
+        public string AvgPrice{get;set;}        
+        public string Disc{get;set;}
+        public string TaxRate{get;set;}
+        public string XSCash{get;set;}
+        public string XSCBlcCash{get;set;}        
+        public string MLCash{get;set;}        
+        public string MLRate{get;set;}        
+        public string DepartmentName{get;set;}
+        public string MakeMan{get;set;}
+        public string ChargeMan{get;set;}
+        public string UserDefine1{get;set;}
+        public string UserDefine2{get;set;}
+        public string Remark{get;set;}
+        public string CustomerId{get;set;}
+        public string EmployeeId{get;set;}
+        public string WarehouseId{get;set;}
+        public string GoodsId{get;set;}
+        public string DepartmentId{get;set;}
+
+     
+    }
+}

@@ -1,0 +1,91 @@
+using System.Data.SqlClient;
+using System.ComponentModel;
+
+
+namespace DataObject.Rpt.SaleRpt.KindXSCK
+{
+    /// <summary>
+    /// Header text for the item-category detail report. Each member is a string naming a column of
+    /// RptGoodsKindXSCKSum_Detail.
+    /// </summary>
+    public class RptGoodsKindXSCKSum_Detail_ColumnName
+    {
+
+        public string GoodsName { get; set; }
+
+        public string Code { get; set; }
+
+        public string BillDate { get; set; }
+
+        public string CustomerName { get; set; }
+
+        public string EmployeeName { get; set; }
+
+        public string WarehouseName { get; set; }
+
+        public string GoodsKindName { get; set; }
+
+        public string GoodsCode { get; set; }
+
+        public string SpecificName { get; set; }
+
+        public string Model { get; set; }
+
+        /// <summary>
+        /// CustomerFlag is a single header string here, although the row class holds it twice, as a
+        /// bool and as a SqlBoolean.
+        /// </summary>
+        public string CustomerFlag { get; set; }
+
+        public string PyCode { get; set; }
+
+        public string SelfDefine1 { get; set; }
+
+        public string SelfDefine2 { get; set; }
+
+        public string SelfDefine3 { get; set; }
+
+        public string CostAccKindId { get; set; }
+
+        public string UnitDetailId { get; set; }
+
+        public string UnitId { get; set; }
+
+        /// <summary>
+        /// These headers label decimal values in the row class; the text itself carries no number
+        /// format.
+        /// </summary>
+        public string MaxPurchasePrice { get; set; }
+
+        public string MinSalePrice { get; set; }
+
+        public string Quan { get; set; }
+
+        public string Cash { get; set; }
+
+        public string TaxCash { get; set; }
+
+        public string DepartmentName { get; set; }
+
+        public string MakeMan { get; set; }
+
+        public string ChargeMan { get; set; }
+
+        public string Remark { get; set; }
+
+        public string UserDefine1 { get; set; }
+
+        public string UserDefine2 { get; set; }
+
+        public string GoodsId { get; set; }
+
+        public string CustomerId { get; set; }
+
+        public string EmployeeId { get; set; }
+
+        public string WarehouseId { get; set; }
+
+        public string DepartmentId { get; set; }
+
+    }
+}

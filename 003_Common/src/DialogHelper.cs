@@ -1,0 +1,9 @@
+namespace Common
+{
+    /// <summary>
+    /// Dialog共通
+    /// </summary>
+    public class DialogHelper
+    {
+    }
+}
