@@ -1,5 +1,6 @@
 using System.Data.SqlClient;
-using System.Data.SqlTypes;namespace DataObject.SaleSystem.Bill_XSCK
+using System.Data.SqlTypes;
+namespace DataObject.SaleSystem.Bill_XSCK
 {
     /// <summary>
     /// Header record of a sales bill; its lines are B_XSCK_D objects sharing the same BillId.

@@ -1,5 +1,6 @@
 using System.Data.SqlClient;
-using System.Data.SqlTypes;namespace DataObject.SystemManage.Bill_CSH
+using System.Data.SqlTypes;
+namespace DataObject.SystemManage.Bill_CSH
 {
     /// <summary>
     /// Opening stock header. It has no customer, invoice, amount, Status or Sys_Flag fields; its

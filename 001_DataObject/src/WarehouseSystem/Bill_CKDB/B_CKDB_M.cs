@@ -1,5 +1,6 @@
 using System.Data.SqlClient;
-using System.Data.SqlTypes;namespace DataObject.WarehouseSystem.Bill_CKDB
+using System.Data.SqlTypes;
+namespace DataObject.WarehouseSystem.Bill_CKDB
 {
     /// <summary>
     /// Transfer header. WarehouseId is the outgoing warehouse and TargetWarehouseId the incoming
