@@ -1,6 +1,5 @@
 using ControlTool;
 using System.Data.SqlClient;
-using System.Data.SqlClient;
 using System.Data.SqlTypes;
 
 namespace DataObject.Rpt.WarehouseRpt.GoodsCKPD
